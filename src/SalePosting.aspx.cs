@@ -84,20 +84,20 @@ namespace BBMASTER.WEB.Form.Outlet {
         /// </summary>
         private DataTable SaleList {
             get {
-                DataTable items = (DataTable)this.ViewState["Items"];
-                if (items == null) {
-                    items = new DataTable("Items");
-                    items.Columns.Add("ID", typeof(long));
-                    items.Columns.Add("ProductName", typeof(string));
-                    items.Columns.Add("ModelNo", typeof(string));
-                    items.Columns.Add("RPU", typeof(decimal));
-                    items.Columns.Add("Quantity", typeof(int));
-                    items.Columns.Add("Cpu", typeof(decimal));
-                    items.Columns.Add("TotalRpu", typeof(decimal), "RPU * Quantity");
-                    items.Columns.Add("TotalCpu", typeof(decimal), "Cpu * Quantity");
-                    this.ViewState["Items"] = items;
+                DataTable list = (DataTable)this.ViewState["SaleList"];
+                if (list == null) {
+                    list = new DataTable("SaleList");
+                    list.Columns.Add("ID", typeof(long));
+                    list.Columns.Add("ProductName", typeof(string));
+                    list.Columns.Add("ModelNo", typeof(string));
+                    list.Columns.Add("RPU", typeof(decimal));
+                    list.Columns.Add("Quantity", typeof(int));
+                    list.Columns.Add("Cpu", typeof(decimal));
+                    list.Columns.Add("TotalRpu", typeof(decimal), "RPU * Quantity");
+                    list.Columns.Add("TotalCpu", typeof(decimal), "Cpu * Quantity");
+                    this.ViewState["SaleList"] = list;
                 }
-                return items;
+                return list;
             }
         }
         
@@ -248,7 +248,7 @@ namespace BBMASTER.WEB.Form.Outlet {
         
         protected void btnClear_Click(object sender, EventArgs e) {
             this.btnRefresh_Click(sender, e);
-            this.ViewState["Items"] = null;
+            this.ViewState["SaleList"] = null;
             BindList();
             this.hfCustomerId.Value = this.txtMobile.Text = this.txtTotalAmt.Text = this.hfTotalCost.Value = "";
             this.txtDiscountAmt.Text = this.txtNetAmt.Text = this.txtPaidAmt.Text = this.txtCreditAmt.Text = this.txtNarration.Text = "";
