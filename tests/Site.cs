@@ -80,18 +80,18 @@ namespace BBMASTER.WEB.Tests {
         public string Post(string page, params string[] fields) {
             NameValueCollection form = new NameValueCollection();
             foreach (Match tag in Regex.Matches(page, "<input [^>]*>|<textarea [^>]*>\\r?\\n?[^<]*|<select [^>]*>|<option selected[^>]*>")) {
-                NameValueCollection a = new NameValueCollection();
+                NameValueCollection attributes = new NameValueCollection();
                 foreach (Match attribute in Regex.Matches(tag.Value, "(\\w+)=\"([^\"]*)\"")) {
-                    a[attribute.Groups[1].Value] = WebUtility.HtmlDecode(attribute.Groups[2].Value);
+                    attributes[attribute.Groups[1].Value] = WebUtility.HtmlDecode(attribute.Groups[2].Value);
                 }
                 if (tag.Value.StartsWith("<textarea")) {
-                    form[a["name"]] = WebUtility.HtmlDecode(Regex.Replace(tag.Value, "^[^>]*>\\r?\\n?", ""));
+                    form[attributes["name"]] = WebUtility.HtmlDecode(Regex.Replace(tag.Value, "^[^>]*>\\r?\\n?", ""));
                 }
                 else if (tag.Value.StartsWith("<option")) {
-                    form[form.GetKey(form.Count - 1)] = a["value"];
+                    form[form.GetKey(form.Count - 1)] = attributes["value"];
                 }
-                else if (a["type"] != "submit" && a["type"] != "image") {
-                    form[a["name"]] = a["value"] ?? "";
+                else if (attributes["type"] != "submit" && attributes["type"] != "image") {
+                    form[attributes["name"]] = attributes["value"] ?? "";
                 }
             }
             for (int i = 0; i < fields.Length; i += 2) {
