@@ -7,7 +7,7 @@ namespace BBMASTER.WEB.Tests {
     
     
     /// <summary>
-    /// The jobs of the sale posting page, each through a postback to the page as the host serves it.
+    /// What staff do on the sale posting page, each through a postback to the page as the host serves it.
     /// </summary>
     public class SalePostingTests : IClassFixture<Site> {
         
